@@ -11,7 +11,7 @@ namespace KampfsystemFinal
 		Taktik = 4,
 		Parieren = 5,
 		/// <summary>
-		/// Waffenklasse takes 6 implicitly from Parieren = 5; the explicit values from 7 onward
+		/// Waffenkunde takes 6 implicitly from Parieren = 5; the explicit values from 7 onward
 		/// depend on that.
 		/// </summary>
 		Waffenkunde,
